@@ -22,7 +22,7 @@ namespace smb2_utility
         /// The choices for the World, Page, Vertical Position and page skip offset rows: every byte
         /// value 0x00 to 0xFF in order, key and shown value both two-digit upper-case hex.
         /// </summary>
-        public virtual Dictionary<string, string> getShopItems()
+        public virtual Dictionary<string, string> getItems()
         {
             return hexItems(0xFF);
         }
@@ -42,7 +42,7 @@ namespace smb2_utility
         }
 
         /// <summary>
-        /// Reads the byte at the file offset and returns its position in getShopItems, or -1 when
+        /// Reads the byte at the file offset and returns its position in getItems, or -1 when
         /// the byte is not in that list or the offset lies past the end of the file.
         /// </summary>
         public int getComboboxIndex(int address)
@@ -55,15 +55,15 @@ namespace smb2_utility
                 stream.Seek(address, SeekOrigin.Begin);
                 value = stream.ReadByte();
             }
-            return new List<string>(getShopItems().Keys).IndexOf(value.ToString("X2"));
+            return new List<string>(getItems().Keys).IndexOf(value.ToString("X2"));
         }
 
         /// <summary>
-        /// Writes the byte that value, one of the getShopItems keys, names at the file offset,
+        /// Writes the byte that value, one of the getItems keys, names at the file offset,
         /// changing no other byte and never the length. Returns false, with the file untouched,
         /// when it cannot be opened for writing or the offset lies past its end.
         /// </summary>
-        public bool setShopItem(int address, string value)
+        public bool setItem(int address, string value)
         {
             byte data = byte.Parse(value, NumberStyles.HexNumber);
             try

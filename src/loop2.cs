@@ -15,7 +15,7 @@ namespace smb2_utility
         /// <summary>
         /// The choices for the Multiloop count row: 0x00 to 0x0F as "00" to "0F".
         /// </summary>
-        public override Dictionary<string, string> getShopItems()
+        public override Dictionary<string, string> getItems()
         {
             return hexItems(0x0F);
         }

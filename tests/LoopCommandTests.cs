@@ -120,7 +120,7 @@ namespace tests
         {
             string path = WriteRom(0x4E49);
             Assert.Equal(-1, new loop2(path).getComboboxIndex(0x4E49));
-            Assert.False(new loop(path).setShopItem(0x4E49, "01"));
+            Assert.False(new loop(path).setItem(0x4E49, "01"));
             Assert.Equal(0x4E49, new FileInfo(path).Length);
             File.Delete(path);
         }
